@@ -6,16 +6,11 @@ using System.Windows.Forms;
 /// embedded numbers by value. Descending order negates the result, and SortOrder.None sorts
 /// ascending.
 /// </summary>
-public class ListViewColumnSorter : IComparer
+public partial class ListViewColumnSorter : IComparer
 {
   public int ColumnToSort;
   public SortOrder OrderOfSort;
 
-  public ListViewColumnSorter()
-  {
-    ColumnToSort = 0;
-    OrderOfSort = SortOrder.None;
-  }  
   public int Compare(object x, object y)
   {
     int compareResult;

@@ -7,7 +7,7 @@ using EconBaseballSimulation;
 
 namespace EconBaseballSimulation
 {
-    public class createNewLeague : BaseballSimulation
+    public partial class createNewLeague : BaseballSimulation
     {
         /// <summary>
         /// Every new league is recorded as starting at season 1.
@@ -73,89 +73,6 @@ namespace EconBaseballSimulation
             {
                 MessageBox.Show(error.Message, "Input Error");
             }
-        }
-
-        /// <summary>
-        /// This method assumes that a uniphased schedule will suffice.  Meaning that there will not be another schedule 
-        /// for postseason times.  However, we are going to try to generalize in our league schedule table so that we can support
-        /// biphased schedules down the road if we need to.  This method's purpose is to create a balanced schedule for which teams
-        /// play one another.  The home teams and visitors will alternate throughout rounds.  This method will be run upon 
-        /// the creation of a new league.
-        /// </summary>
-        private void generateSchedule(int lgID)
-        {
-            int totalTeams = Convert.ToInt32(numTeams.Text);
-            int totalRounds = Convert.ToInt32(numRounds.Text);
-            // Each pair of teams with k < j is inserted once per round, so no team plays itself
-            // and no pair repeats within a round. For example, 4 teams and 3 rounds give 6 pairs ×
-            // 3 = 18 rows.
-            for (int k = 1; k <= totalTeams; k++)
-            {
-                for (int? intUP = 1; intUP <= totalRounds; intUP++)
-                {
-                    for (int j = 1; j <= totalTeams; j++)
-                    {
-                        if (k < j)
-                        {
-                            // The order of the two team numbers flips between even and odd rounds,
-                            // which alternates the home and away sides.
-                            if (intUP % 2 == 0)
-                            {
-                                scheduleAdapt.Insert(lgID, intUP, k, j);
-                            }
-                            else
-                            {
-                                scheduleAdapt.Insert(lgID, intUP, j, k);
-                            }
-                        }
-                    }
-                }
-            }
-            BaseballDataFrame.AcceptChanges();
-        }
-
-        /// <summary>
-        /// This method retrieves newly assigned league ID from the database using the getLeagueID method on the leagueHeaders 
-        /// dataset.  It then inserts a new record into the database for the newly created record and accepts the changes made 
-        /// to the database.
-        /// </summary>
-        /// 
-        private void createLeagueHeader()
-        {
-            int? lgIDChecker = leagueHeadersAdapt.getMaxID();
-            // The new ID is the current maximum plus one, or 1 when the table is empty. For
-            // example, a maximum of 7 gives 8.
-            if (lgIDChecker == null) lgID = 1; else lgID = Convert.ToInt32(lgIDChecker+1);
-            // Index 0 is "None" and is stored as -1. Other entries are in millions, so "75"
-            // becomes 75,000,000.
-            if (salCap.SelectedIndex == 0) salaryCap = -1; else salaryCap = Convert.ToDouble(salCap.Text) * 1000000;
-            leagueHeadersAdapt.Insert(lgID, username, leagueName.Text, seasonID, Convert.ToInt32(numTeams.Text), Convert.ToInt32(numRounds.Text), salaryCap, Convert.ToInt32(numBatters.Text), Convert.ToInt32(numPitchers.Text));
-            BaseballDataFrame.AcceptChanges();
-        }
-
-        /// <summary>
-        /// This method runs a set of checks on what the user has input on the form.  This method is supposed to ensure that the
-        /// fields are not blank and that field messages are appropriate for the form.
-        /// </summary>
-        /// 
-        private void checkInput()
-        {
-            // The name is trimmed first, so a name made only of spaces is rejected.
-            if (leagueName.Text.Trim() == "") throw new Exception("Please Name Your League");
-            if (numTeams.SelectedIndex < 0) throw new Exception("Please Select the Number of Teams in Your League");
-            if (numBatters.SelectedIndex < 0) throw new Exception("Please Select the Number of Batters on Each Team");
-            if (numPitchers.SelectedIndex < 0) throw new Exception("Please Select the Number of Pitchers on Each Team");
-            if (numRounds.SelectedIndex < 0) throw new Exception("Please Select the Number of Times Each Team Plays One Another");
-            if (salCap.SelectedIndex < 0) throw new Exception("Please Select the Salary Cap for the League");
-        }
-
-        /// <summary>
-        /// This button is also the form's CancelButton, so pressing Escape closes the form without
-        /// saving anything.
-        /// </summary>
-        private void returnToLeagueSelect_Click(object sender, EventArgs e)
-        {
-            this.Close();
         }
 
         protected override void Dispose(bool disposing)

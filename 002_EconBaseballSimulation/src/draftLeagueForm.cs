@@ -8,29 +8,6 @@ namespace EconBaseballSimulation
 {
     public partial class draftLeagueForm : BaseballSimulation
     {
-        int lgID;
-        int seasonID;
-        int numTeams;
-        int numBatters;
-        int numPitchers;
-        double salaryCap;
-
-        public draftLeagueForm(int p_lgID)
-        {
-            lgID = p_lgID;
-            InitializeComponent();
-        }
-
-        private void InitializeFormVars()
-        {
-            salaryCap = (double)leagueHeadersAdapt.getSalaryCap(lgID).Value;
-            seasonID = leagueHeadersAdapt.getCurrentSeason(lgID).Value;
-            numTeams = leagueHeadersAdapt.getNumTeams(lgID).Value;
-            numBatters = leagueHeadersAdapt.getNumBatters(lgID).Value;
-            numPitchers = leagueHeadersAdapt.getNumPitchers(lgID).Value;
-
-        }
-
         private Double getAvailSal(int teamID)
         {
             Double availSal;
@@ -85,115 +62,6 @@ namespace EconBaseballSimulation
                 currentAvailSal.Text = getAvailSal(1).ToString();
             }
            
-        }
-
-
-        private void loadBatterListViews()
-        {
-            int? numDrafted = currBattersAdapt.getNumDrafted(lgID, seasonID, numTeams);
-            // The count for the last team number stands for rounds completed, since computer teams
-            // pick in order from 2 up to numTeams within a round. The current round is one past
-            // it: with 3 drafted and 5 allowed, the text reads "3+1/5" as 4/5.
-            int currDrafting = (int)(numDrafted) + 1;
-            if (currDrafting > numBatters)
-            {
-                batterProgress.Text = "Done Drafting Batters";
-            }
-            else
-            {
-                batterProgress.Text = "Currently Drafting Batter " + currDrafting + "/" + numBatters;
-            }
-
-            ShowData(battersMasterAdapt.GetUserPlayers(lgID, seasonID), displayCurrentBatters);
-            ShowData(battersMasterAdapt.GetAvailPlayers(lgID, seasonID), displayAvailBatters);
-
-        }
-
-        private void loadPitcherListViews()
-        {
-            // Same round count as for batters, taken from the last team in pick order.
-            int currDrafting = (int)(currPitchersAdapt.getNumDrafted(lgID, seasonID, numTeams)) + 1;
-            if (currDrafting > numPitchers)
-            {
-                pitcherProgress.Text = "Done Drafting Pitchers";
-            }
-            else
-            {
-                pitcherProgress.Text = "Currently Drafting Pitcher " + currDrafting + "/" + numPitchers;
-            }
-
-            ShowData(pitchersMasterAdapt.GetUserPlayers(lgID, seasonID), displayCurrentPitchers);
-            ShowData(pitchersMasterAdapt.GetAvailPlayers(lgID, seasonID), displayAvailPitchers);
-        }
-
-        /// <summary>
-        /// Rebuilds the list view from scratch with one column per table column. The first table
-        /// column becomes the item text and the rest become subitems, so column indexes match table
-        /// indexes.
-        /// </summary>
-        private void ShowData(DataTable datatable, ListView lv1)
-        {
-            int r = datatable.Rows.Count;
-            int c = datatable.Columns.Count;
-
-            // Clear removes columns as well as items. Without it, columns would build up again on
-            // every refresh.
-            lv1.Clear();
-
-            for (int j = 0; j < c; j++)
-                lv1.Columns.Add(datatable.Columns[j].ColumnName, 150, HorizontalAlignment.Left);
-            for (int i = 0; i < r; i++)
-            {
-                int k = 0;
-                ListViewItem lstviewitem = new ListViewItem(datatable.Rows[i][k].ToString());
-                for (k = 1; k < c; k++)
-                {
-                    string dtcol = datatable.Rows[i][k].ToString().Trim();
-                    ListViewItem.ListViewSubItem lstviewitemsub = new ListViewItem.ListViewSubItem(lstviewitem, dtcol);
-                    lstviewitem.SubItems.Add(lstviewitemsub);
-                }
-                lv1.Items.Add(lstviewitem);
-            }
-        }
-
-
-        private void addBatter_Click(object sender, EventArgs e)
-        {
-            Double currAvailSal;
-            Double battSal;
-
-            if (displayAvailBatters.SelectedIndices.Count <= 0)
-            {
-                MessageBox.Show("Please Select a Batter to Add", "Select a Batter");
-                return;
-            }
-
-            currAvailSal = getAvailSal(1);
-            // Column 2 of the available list holds the player key passed to getPlayerSalary and
-            // Insert. The order of columns from GetAvailPlayers must keep that key in column 2.
-            battSal = (double)(battersMasterAdapt.getPlayerSalary(displayAvailBatters.FocusedItem.SubItems[2].Text));
-
-            // The cap check is skipped when the cap is -1, since getAvailSal then returns -1
-            // rather than a real amount left.
-            if (battSal > currAvailSal && salaryCap != -1)
-            {
-                MessageBox.Show("Cannot Add Player, Would Cause a Salary Cap Violation", "Salary Cap Violation");
-                return;
-            }
-
-            // The user's team is always team 1. The computer rounds start at team 2.
-            currBattersAdapt.Insert(lgID, seasonID, 1, displayAvailBatters.FocusedItem.SubItems[2].Text);
-            BaseballDataFrame.AcceptChanges();
-            loadAvailSal();
-
-            // Each pass hands every computer team one pick, so the loop runs until the last team's
-            // count catches up to the user's (team 1). This keeps every roster at the same size
-            // between user picks.
-            while ((int)(currBattersAdapt.getNumDrafted(lgID, seasonID, 1)) > (int)(currBattersAdapt.getNumDrafted(lgID, seasonID, numTeams)))
-            {
-                draftCompBatterRound();
-            }
-
         }
 
         private void addPitcher_Click(object sender, EventArgs e)
@@ -270,66 +138,6 @@ namespace EconBaseballSimulation
 
         }
 
-        private void draftCompPitcherRound()
-        {
-            int draftOption;
-            int compTeam;
-            Double compAvail;
-            string compPitcher;
-
-            for (compTeam = 2; compTeam <= numTeams; compTeam++)
-            {
-                compAvail = getAvailSal(compTeam);
-                if (compAvail == -1)
-                {
-                    compAvail = 999999999;
-                }
-
-                draftOption = (int)(teamHeadersAdapt.getPitcherDraftOption(lgID, compTeam));
-                compPitcher = draftPitcher(draftOption, (decimal)(compAvail));
-                currPitchersAdapt.Insert(lgID, seasonID, compTeam, compPitcher);
-                BaseballDataFrame.AcceptChanges();
-            }
-            loadPitcherListViews();
-
-            int currNumDrafted = (int)(currPitchersAdapt.getNumDrafted(lgID, seasonID, numTeams));
-            // Pitchers are locked only when the count equals numPitchers exactly.
-            if (currNumDrafted == numPitchers)
-            {
-                displayAvailPitchers.Enabled = false;
-                displayCurrentPitchers.Enabled = false;
-                addPitcher.Enabled = false;
-                MessageBox.Show("All Teams Now Contain a Full Roster of Pitchers", "Pitcher Draft Complete");
-            }
-        }
-
-        private string draftPitcher(int draftOption, decimal availSal)
-        {
-            // Option codes come from the team header. An unknown code falls back to lowest ERA.
-            switch (draftOption)
-            {
-                case 1:
-                    return pitchersMasterAdapt.getMinERA(lgID, availSal);
-                case 2:
-                    return pitchersMasterAdapt.getMinWHIP(lgID, availSal);
-                case 3:
-                    return pitchersMasterAdapt.getMinHits(lgID, availSal);
-                case 4:
-                    return pitchersMasterAdapt.getMinWalks(lgID, availSal);
-                case 5:
-                    return pitchersMasterAdapt.getMaxIP(lgID, availSal);
-                case 6:
-                    return pitchersMasterAdapt.getMaxGP(lgID, availSal);
-                case 7:
-                    return (string)pitchersMasterAdapt.getMinSalary(lgID, availSal);
-                case 8:
-                    return pitchersMasterAdapt.getMaxSalary(lgID, availSal);
-                default:
-                    return pitchersMasterAdapt.getMinERA(lgID, availSal);
-            }
-        }
-   
-
         private string draftBatter(int draftOption, decimal availSal)
         {
             // Option codes come from the team header. An unknown code falls back to most singles.
@@ -372,28 +180,6 @@ namespace EconBaseballSimulation
                 default:
                     return battersMasterAdapt.getMaxSingles(lgID, availSal);
             }
-        }
-
-        private void lv_ColumnClick(object sender, ColumnClickEventArgs e)
-        {
-            genericColumnSort_Click(sender, e);
-        }
-
-        private void saveExitButton_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        private void draftScreen_Load(object sender, EventArgs e)
-        {
-            // The league settings must load before validation and the list loads, because all of
-            // those read numTeams, the roster sizes and the season.
-            InitializeFormVars();
-            validateUserEntry();
-            
-            loadBatterListViews();
-            loadPitcherListViews();
-            loadAvailSal();
         }
 
         /// <summary>

@@ -99,91 +99,6 @@ namespace EconBaseballSimulation
             ShowData(pitchersMasterAdapt.GetAvailPlayers(lgID, seasonID), displayAvailPitchers);
         }
 
-        /// <summary>
-        /// Rebuilds a list view from a table: one column per table column, 150 wide, then one item
-        /// per row.
-        /// </summary>
-        private void ShowData(System.Data.DataTable datatable, ListView lv1)
-        {
-            int rows = datatable.Rows.Count;
-            int cols = datatable.Columns.Count;
-            // Clear drops the columns as well as the items, so reloading after a swap doesn't add
-            // the columns a second time.
-            lv1.Clear();
-
-            // loop through all the columns and add
-            // to user interface
-            for (int rows_i = 0; rows_i < cols; rows_i++)
-            {
-                lv1.Columns.Add(datatable.Columns[rows_i].ColumnName, 150, HorizontalAlignment.Left);
-            }
-            int j;
-            for (int i = 0; i < rows; i++)
-            {
-                j = 0;
-                // to populate the listview with all the data
-                ListViewItem lvi = new ListViewItem(datatable.Rows[i][j].ToString());
-                for (j = 1; j < cols; j++)
-                {
-                    string str = datatable.Rows[i][j].ToString().Trim();
-                    ListViewItem.ListViewSubItem lvsi = new ListViewItem.ListViewSubItem(lvi, str);
-                    lvi.SubItems.Add(lvsi);
-                }
-
-                // add item to list view
-                lv1.Items.Add(lvi);
-            }
-        }
-
-        private void swapBatters_Click(object sender, EventArgs e)
-        {
-            double availSal;
-            double availSalBatter;
-            double currSalBatter;
-
-            // The list views have MultiSelect off, so this only checks that exactly one row is
-            // picked.
-            if (displayCurrentBatters.SelectedIndices.Count <= 0)
-            {
-                MessageBox.Show("Please Select a Batter to Drop", "Transaction Error");
-                return;
-            }
-
-            if (displayAvailBatters.SelectedIndices.Count <= 0)
-            {
-                MessageBox.Show("Please Select a Batter to Add", "Transaction Error");
-                return;
-            }
-
-            availSal = getAvailSal(teamID);
-            // Players are looked up by the third column of the row, so the player queries must
-            // keep that column in that position.
-            availSalBatter = (double)battersMasterAdapt.getPlayerSalary(displayAvailBatters.FocusedItem.SubItems[2].Text);
-            currSalBatter = (double)battersMasterAdapt.getPlayerSalary(displayCurrentBatters.FocusedItem.SubItems[2].Text);
-
-            // validation to verify that the waiver wire batter name selected can be selected and would satisfy
-            // the salary cap of the league
-            if (availSalBatter > availSal + currSalBatter && salaryCap != -1)
-            {
-                MessageBox.Show("Cannot Add Player, Would Cause a Salary Cap Violation", "Salary Cap Violation");
-                return;
-            }
-
-            // Drop runs before add, and both happen only after every check has passed, so a
-            // rejected swap changes nothing.
-            currBattersAdapt.Delete(lgID, seasonID, 1, displayCurrentBatters.FocusedItem.SubItems[2].Text);
-            currBattersAdapt.Insert(lgID, seasonID, 1, displayAvailBatters.FocusedItem.SubItems[2].Text);
-
-            // This only marks the local dataset rows as unchanged. The adapter calls above already
-            // wrote the rows.
-            BaseballDataFrame.AcceptChanges();
-
-            // The salary is recomputed from the stored rows after the swap rather than adjusted by
-            // hand.
-            loadAvailSal(teamID);
-            loadBatterListViews();
-        }
-
         private void swapPitchers_Click(object sender, EventArgs e)
         {
             double availSal;
@@ -223,35 +138,9 @@ namespace EconBaseballSimulation
             loadPitcherListViews();
         }
 
-        private void lv_ColumnClick(object sender, ColumnClickEventArgs e)
-        {
-            // All four list views share this handler.
-            genericColumnSort_Click(sender, e);
-        }
-
         private void saveExitButton_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void editScreen_Load(object sender, EventArgs e)
-        {
-            InitializeFormVars();
-            // This needs seasonID, so it must follow InitializeFormVars.
-            validateEntry();
-
-            loadBatterListViews();
-            loadPitcherListViews();
-            loadAvailSal(teamID);
-        }
-
-        private void validateEntry()
-        {
-            if (!hasLeagueDrafted(lgID, seasonID))
-            {
-                MessageBox.Show("Your League Has Not Finished Drafting, Please Draft League to Continue", "Please Complete Draft");
-                this.Close();
-            }
         }
     }
 }

@@ -9,7 +9,7 @@ namespace EconBaseballSimulation
 	/// Summary description for generateReports.
 	/// </summary>
 
-	public class generateReports : BaseballSimulation
+	public partial class generateReports : BaseballSimulation
 	{
 		/// <summary>
 		/// Viewer that shows whichever report runReport last assigned to ReportSource.
@@ -256,19 +256,6 @@ namespace EconBaseballSimulation
 		}
 		
 		/// <summary>
-		/// Lists seasons 1 up to one less than the current season. With current season 4 the list
-		/// is All, 1, 2, 3, so each season's position equals its number, which setReportParams
-		/// relies on. Reading Value throws if the league has no current season.
-		/// </summary>
-		private void fillSeasonBox()
-		{
-			int season = leagueHeadersAdapt.getCurrentSeason(lgID).Value;
-			seasonOptions.Items.Add("All");
-			for (int i = 1; i < season; i++)
-				seasonOptions.Items.Add(i);
-		}
-
-		/// <summary>
 		/// This method verifies the user input for the reports.
 		/// NOTE: If the specified options are incorrect in some way,
 		/// then the it throws an exception that must be handled
@@ -426,19 +413,6 @@ namespace EconBaseballSimulation
 		private void saveAndExitButton_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
-		}
-
-		/// <summary>
-		/// Data is loaded before the boxes are filled. Both filters start disabled until a report
-		/// is chosen, so verifyInput skips them.
-		/// </summary>
-		private void generateReports_Load(object sender, System.EventArgs e)
-		{
-			InitDataSet();
-			fillSeasonBox();
-			fillTeamBox();
-			teamOptions.Enabled = false;
-			seasonOptions.Enabled = false;
 		}
 
 		/// <summary>

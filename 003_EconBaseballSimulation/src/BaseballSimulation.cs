@@ -8,22 +8,12 @@ using System.Data.SqlClient;
 
 namespace EconBaseballSimulation
 {
-    public class BaseballSimulation: Form
+    public partial class BaseballSimulation: Form
     {
         /* Forms extension holding variables and functions that are used in multiple forms 
          */
-        protected string getHashedPassword(string username, string plainPassword)
-        {
-            /* Hashed the passwords for storing in database. Username is appended to the password (plain string)
-             * so that if two users chose the same password, the hashed passwords are different. 
-             */
-            string userPass = username + plainPassword;
-            HashAlgorithm hash = new SHA1CryptoServiceProvider();
-            byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(userPass);
-            byte[] hashedByteArray = hash.ComputeHash(byteArray);
-            hash.Clear();
-            return Convert.ToBase64String(hashedByteArray);
-        }
+        // The user's own team is team 1 in every league
+        public static int userTeam = 1;
         protected static BaseballDataSet BaseballDataFrame = new BaseballDataSet();
         // 12 table adapters that are used throughout the application to get data from the database
 
@@ -107,13 +97,6 @@ namespace EconBaseballSimulation
             lvwColumnSorter.ColumnToSort = e.Column;
             currList.Sort();
             currList.ListViewItemSorter = null;
-        }
-        #endregion
-        #region TEXTBOX TEXT HIGHLIGHT ON ENTER
-        protected void genericTextBox_Enter(object sender, System.EventArgs e)
-        {
-            TextBox source = (TextBox)sender;
-            source.SelectAll();
         }
         #endregion
     }

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System.Collections;
 
-public class ListViewColumnSorter : IComparer
+public partial class ListViewColumnSorter : IComparer
 {
     /* Default constructor, initialises object */
     public ListViewColumnSorter()
@@ -9,21 +9,4 @@ public class ListViewColumnSorter : IComparer
         ColumnToSort = 0;
         OrderOfSort = SortOrder.None;
     }
-
-    /* Method uses StringLogicalComparer for string comparison */
-    public int Compare(object x, object y)
-    {
-        int compareResult;
-        ListViewItem listviewX;
-        ListViewItem listviewY;
-
-        listviewX = (ListViewItem)x;
-        listviewY = (ListViewItem)y;
-        compareResult = StringLogicalComparer.Compare(listviewX.SubItems[ColumnToSort].Text, listviewY.SubItems[ColumnToSort].Text);
-        if (OrderOfSort == SortOrder.Descending) return -compareResult;
-        else return compareResult;
-    }
-
-    public int ColumnToSort;
-    public SortOrder OrderOfSort;
 }

@@ -10,33 +10,6 @@ namespace EconBaseballSimulation
     public partial class createNewLeague : BaseballSimulation
     {
         /// <summary>
-        /// The name of user
-        /// </summary>
-        private string username;
-        /// <summary>
-        /// ID of the league being created
-        /// </summary>
-        private int lgID;
-        /// <summary>
-        /// season id = 1 in all new leagues created
-        /// </summary>
-        private int seasonID = 1;
-        /// <summary>
-        /// salary cap
-        /// </summary>
-        private double salaryCap;
-
-        /// <summary>
-        /// Constructer for createNewLeague
-        /// </summary>
-        /// <param name="p_username">This is the username of the user that logged in and selected new league</param>
-        public createNewLeague(string p_username)
-        {
-            username = p_username;
-            InitializeComponent();
-        }
-
-        /// <summary>
         /// <para>
         /// If the user goes back to league select after hitting new league, on click of this button this
         /// method switches the user back to that page
@@ -49,42 +22,6 @@ namespace EconBaseballSimulation
         private void returnToLeagueSelect_Click(object sender, EventArgs e)
         {
             Close();
-        }
-        /// <summary>
-        /// When the user creates a new league, before they get to game, they are taken to this page. On 
-        /// click of this button these methods are called:
-        /// <list type="bullet">
-        /// <item>
-        /// <term>checkInput</term>
-        /// <description> Check if user makes error on league creation </description>
-        /// </item>
-        /// <item>
-        /// <term>createLeagueHeader</term>
-        /// <description> Inserts a row in the league headers with the chosen league settings </description>
-        /// </item>
-        /// <item>
-        /// <term>generateSchedule</term>
-        /// <description> Generates a schedule for the specific league ID </description>
-        /// </item>
-        /// </list>
-        /// 
-        /// </summary>
-        private void submitLeague_Click(object sender, EventArgs e)
-        {
-            // Order matters: checkInput throws before anything is written, and createLeagueHeader
-            // sets lgID for generateSchedule. Any exception keeps the form open and is shown as an
-            // input error.
-            try
-            {
-                checkInput();
-                createLeagueHeader();
-                generateSchedule(lgID);
-                Close();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Input Error");
-            }
         }
         /// <summary>
         /// Inserts a new schedule with specific lgID (leagueID)

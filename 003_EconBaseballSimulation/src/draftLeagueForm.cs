@@ -34,51 +34,6 @@ namespace EconBaseballSimulation {
             numPitchers = (int)leagueHeadersAdapt.getNumPitchers(lgID).Value;  
         }
 
-        /* Function to return the available salary for a team */
-        private double getAvailSal(int teamID) {
-            double availSal, currBatterSal, currPitcherSal;
-
-            double? currBatterSal_Nullable = currBattersAdapt.getBattersSalary(lgID, seasonID, teamID);
-            double? currPitcherSal_Nullable = (double?)currPitchersAdapt.getPitchersSalary(lgID, seasonID, teamID);
-
-            // A stored cap of -1 means the league has no cap. Callers test for -1 instead of
-            // reading a remaining amount.
-            if (salaryCap == -1) {
-                return -1;
-            } else {
-                // A team with nothing drafted gives no sum, which counts as zero spent.
-                if (!currBatterSal_Nullable.HasValue) {
-                    currBatterSal = 0;
-                } else {
-                    currBatterSal = (double)currBatterSal_Nullable.Value;
-                }
-
-                if (!currPitcherSal_Nullable.HasValue) {
-                    currPitcherSal = 0;
-                } else {
-                    currPitcherSal = (double)currPitcherSal_Nullable.Value;
-                }
-
-                // Example: cap 50,000,000 with 30,000,000 on batters and 15,000,000 on pitchers
-                // leaves 5,000,000.
-                availSal = (salaryCap - (currPitcherSal + currBatterSal));
-            }
-
-            return availSal;
-        }
-
-        /* Function to load the current available salary for the user */
-        private void loadAvailSal() {
-            // Team 1 is the user's team throughout this form.
-            double availSal = getAvailSal(1);
-
-            if (availSal == -1) {
-                currentAvailSal.Text = "No Salary Cap";
-            } else {
-                currentAvailSal.Text = getAvailSal(1).ToString();
-            }       
-        }
-
         //Function to load all Batter list views (both current and available)
         private void loadBatterListViews() {
             // The last team picks last, so its count is the number of finished rounds, and adding
@@ -180,74 +135,6 @@ namespace EconBaseballSimulation {
             }        
         }
 
-        //function to manage adding the user's selected pitcher and drafting computer-controlled team pitcher s
-        private void addPitcher_Click(object sender, EventArgs e) {
-            if (displayAvailPitchers.SelectedIndices.Count <= 0) {
-                MessageBox.Show("Please Select a Pitcher to Add", "Select a Pitcher");
-                return;
-            }
-
-            double availSal = getAvailSal(1);
-            double potentialSal = (double)pitchersMasterAdapt.getPlayerSalary(displayAvailPitchers.FocusedItem.SubItems[2].Text);
-
-            if ((potentialSal > availSal) && (salaryCap != -1)) {
-                MessageBox.Show("Cannot Add Player, Would Cause a Salary Cap Violation", "Salary Cap Violation");
-                return;
-            } else {
-                currPitchersAdapt.Insert(lgID, seasonID, 1, displayAvailPitchers.FocusedItem.SubItems[2].Text);
-                BaseballDataFrame.AcceptChanges();
-                loadAvailSal();
-
-                //Let computer-controlled teams draft players for the same round
-                while (currPitchersAdapt.getNumDrafted(lgID, seasonID, 1) > currPitchersAdapt.getNumDrafted(lgID, seasonID, numTeams)) {
-                    draftCompPitcherRound();
-                }
-
-            }        
-        }
-
-        //function to manage computer-controlled team batter selections
-        private void draftCompBatterRound() {
-            int draftOption;
-            double availSal;
-            string drafteeID;
-
-            // Team 1 is the user's and is skipped. Computer teams pick in ascending ID, which
-            // makes team numTeams the last pick of each round.
-            for (int teamID = 2; teamID <= numTeams; teamID++) {
-                availSal = getAvailSal(teamID);
-
-                if (availSal == -1) {
-                    // With no cap, the salary query still needs a bound, so a large fixed amount
-                    // is passed in place of -1.
-                    availSal = 999999999;
-                }
-
-                //Get the draftOption from the teams table
-                int? draftOption_Nullable = teamHeadersAdapt.getBatterDraftOption(lgID, teamID);
-                // Reading .Value throws when a team has no stored batter option, so every computer
-                // team needs one.
-                draftOption = (int)draftOption_Nullable.Value;
-
-                drafteeID = draftBatter(draftOption, (decimal)availSal);
-                currBattersAdapt.Insert(lgID, seasonID, teamID, drafteeID);
-                BaseballDataFrame.AcceptChanges();
-
-            }
-            loadBatterListViews();
-
-            int currBatterCt = (int)currBattersAdapt.getNumDrafted(lgID, seasonID, numTeams);
-
-            // Counts the last team's picks; once it holds numBatters, every team has a full batter
-            // roster and the batter controls are locked.
-            if (currBatterCt >= numBatters) {
-                displayCurrentBatters.Enabled = false;
-                addBatter.Enabled = false;
-                displayAvailBatters.Enabled = false;
-                MessageBox.Show("All Teams Now Contain a Full Roster of Batters", "Batter Draft Complete");
-            }
-        }
-
         //function to manage computer-controlled team pitcher selections
         private void draftCompPitcherRound() {
             int draftOption;
@@ -310,51 +197,6 @@ namespace EconBaseballSimulation {
             }
         }
 
-        /// <summary>
-        /// Options 1 to 17 pick the batter stat a computer team drafts by, each query given the
-        /// team's remaining salary. Any other value falls back to the singles query.
-        /// </summary>
-        private string draftBatter(int draftOption, decimal availSal) {
-            switch (draftOption) {
-                case 1:
-                    return battersMasterAdapt.getMaxSingles(lgID, availSal);
-                case 2:
-                    return battersMasterAdapt.getMaxDoubles(lgID, availSal);
-                case 3:
-                    return battersMasterAdapt.getMaxTriples(lgID, availSal);
-                case 4:
-                    return battersMasterAdapt.getMaxHRs(lgID, availSal);
-                case 5:
-                    return battersMasterAdapt.getMaxWalks(lgID, availSal);
-                case 6:
-                    return battersMasterAdapt.getMaxRBIs(lgID, availSal);
-                case 7:
-                    return battersMasterAdapt.getMaxSBs(lgID, availSal);
-                case 8:
-                    return battersMasterAdapt.getMinSOs(lgID, availSal);
-                case 9:
-                    return battersMasterAdapt.getMaxSFs(lgID, availSal);
-                case 10:
-                    return battersMasterAdapt.getMaxABs(lgID, availSal);
-                case 11:
-                    return battersMasterAdapt.getMaxGPs(lgID, availSal);
-                case 12:
-                    return (string)battersMasterAdapt.getMaxBA(lgID, availSal);
-                case 13:
-                    return battersMasterAdapt.getMaxSlugging(lgID, availSal);
-                case 14:
-                    return battersMasterAdapt.getMaxOBP(lgID, availSal);
-                case 15:
-                    return battersMasterAdapt.getMaxOPS(lgID, availSal);
-                case 16:
-                    return battersMasterAdapt.getMaxSalary(lgID, availSal);
-                case 17:
-                    return battersMasterAdapt.getMinSalary(lgID, availSal);
-                default:
-                    return battersMasterAdapt.getMaxSingles(lgID, availSal);
-            }
-        }
-
         #endregion
 
         #region Event Handlers
@@ -384,60 +226,6 @@ namespace EconBaseballSimulation {
             loadPitcherListViews();
             loadAvailSal();
 
-        }
-
-        /* Function to validate whether or not the user wants to re-draft the teams
-         * Two cases:
-         *      - league is fully drafted, user wants to re-draft
-         *      - league is partiall drafted, user wants to re-draft */
-        private void validateUserEntry() {
-            string strPrompt;
-            string strTitle = "Re-Draft League?";
-            bool exitAfter = false;
-            MessageBoxButtons buttons = MessageBoxButtons.YesNo;
-            DialogResult btnPressed;
-
-            //USER MUST CHOSSE TO EITHER RE-DRAFT OR SAVE LEAGUE AND ENTER MAIN MENU
-            if (((currBattersAdapt.getNumDrafted(lgID, seasonID, numTeams)) > 0) ||
-                ((currPitchersAdapt.getNumDrafted(lgID, seasonID, numTeams)) > 0)) {
-
-                // Only when both batters and pitchers are full does a No answer close the form.
-                if (((currBattersAdapt.getNumDrafted(lgID, seasonID, numTeams)) == numBatters) &&
-                    ((currPitchersAdapt.getNumDrafted(lgID, seasonID, numTeams)) == numPitchers)) {
-                    strPrompt = "All Rosters Are Full, Did You Want to Clear All Rosters and Re-Draft?";
-                    exitAfter = true;
-                } else {
-                    strPrompt = "League Partially Drafted, Did You Want to Clear All Rosters and Start Over?";
-                }
-
-                btnPressed = MessageBox.Show(strPrompt, strTitle, buttons);
-
-                // Yes clears both rosters for this season, so every team restarts at round 1.
-                if (btnPressed == DialogResult.Yes) {
-                    currBattersAdapt.clearBatters(lgID, seasonID);
-                    currPitchersAdapt.clearPitchers(lgID, seasonID);
-                } else {
-                    if (exitAfter) {
-                        this.Close();
-                    }
-                }
-            }
-
-            // These checks run after any clearing above, so after a re-draft the counts are zero
-            // and the controls stay enabled.
-            if (((currBattersAdapt.getNumDrafted(lgID, seasonID, numTeams)) == numBatters)) {
-                displayCurrentBatters.Enabled = false;
-                addBatter.Enabled = false;
-                displayAvailBatters.Enabled = false;
-            }
-
-            if (((currPitchersAdapt.getNumDrafted(lgID, seasonID, numTeams)) == numPitchers)) {
-                displayAvailPitchers.Enabled = false;
-                displayCurrentPitchers.Enabled = false;
-                addPitcher.Enabled = false;
-            }
-
-           
         }
 
         #endregion

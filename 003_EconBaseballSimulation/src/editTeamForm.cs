@@ -14,100 +14,8 @@ namespace EconBaseballSimulation
     /// Waiver-wire screen where the user swaps one rostered batter or pitcher for a free agent.
     /// Salary room is checked against the league cap before each swap.
     /// </summary>
-    public class editTeamForm : BaseballSimulation
+    public partial class editTeamForm : BaseballSimulation
     {
-        int lgID, teamID, seasonID;
-        double salaryCap;
-        
-        private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.ListView displayCurrentBatters;
-        private System.Windows.Forms.ListView displayCurrentPitchers;
-        private System.Windows.Forms.ListView displayAvailBatters;
-        private System.Windows.Forms.ListView displayAvailPitchers;
-        private System.Windows.Forms.Button swapBatters;
-        private System.Windows.Forms.Button swapPitchers;
-        private System.Windows.Forms.TextBox instructPrompt;
-        private System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.TextBox textBox2;
-        private System.Windows.Forms.TextBox textBox3;
-        private System.Windows.Forms.TextBox textBox4;
-        private System.Windows.Forms.Button saveExitButton;
-        private System.Windows.Forms.TextBox currentAvailSal;
-        private System.Windows.Forms.Label label1;
-        protected System.Windows.Forms.TextBox welcomePrompt;
-
-        public editTeamForm(int p_lgID, int p_teamID)
-        {
-            lgID = p_lgID;
-            teamID = p_teamID;
-            InitializeComponent();
-        }
-
-        void InitializeFormVars()
-        {
-            // Nullable .Value throws InvalidOperationException if either lookup returns null, so
-            // the league must have both a cap and a current season.
-            salaryCap = (double)leagueHeadersAdapt.getSalaryCap(lgID).Value;
-            seasonID = leagueHeadersAdapt.getCurrentSeason(lgID).Value;
-        }
-
-        double getAvailSal(int teamID)
-        {
-            double availSal;
-            double? batterSal = currBattersAdapt.getBattersSalary(lgID, seasonID, teamID);
-            double? pitcherSal = currPitchersAdapt.getPitchersSalary(lgID, seasonID, teamID);
-            // A cap of -1 means the league has no cap. It is passed back unchanged so callers can
-            // tell it apart from a real remaining amount.
-            if (salaryCap == -1)
-            {
-                return -1;
-            }
-            else if (batterSal == null && pitcherSal == null)
-            {
-                availSal = salaryCap;
-            }
-            else if (batterSal == null)
-            {
-                batterSal = 0;
-                availSal = (double)salaryCap - ((double)pitcherSal + (double)batterSal);
-            }
-            else if (pitcherSal == null)
-            {
-                pitcherSal = 0;
-                availSal = (double)salaryCap - ((double)pitcherSal + (double)batterSal);
-            }
-            else
-            {
-                availSal = (double)salaryCap - ((double)pitcherSal + (double)batterSal);
-            }
-            return availSal;
-        }
-
-        void loadAvailSal(int teamID)
-        {
-            double temp = getAvailSal(teamID);
-            if (temp == -1)
-            {
-                currentAvailSal.Text = "No Salary Cap";
-            }
-            else
-            {
-                currentAvailSal.Text = (getAvailSal(BaseballSimulation.userTeam).ToString());
-            }
-        }
-
-        void loadBatterListViews()
-        {
-            ShowData(battersMasterAdapt.GetUserPlayers(lgID, seasonID), displayCurrentBatters);
-            ShowData(battersMasterAdapt.GetAvailPlayers(lgID, seasonID), displayAvailBatters);
-        }
-
-        void loadPitcherListViews()
-        {
-            ShowData(pitchersMasterAdapt.GetUserPlayers(lgID, seasonID), displayCurrentPitchers);
-            ShowData(pitchersMasterAdapt.GetAvailPlayers(lgID, seasonID), displayAvailPitchers);
-        }
-        
         /// <summary>
         /// Displays the data table into the view selected.
         /// </summary>
@@ -184,45 +92,11 @@ namespace EconBaseballSimulation
             }
         }
 
-        void swapPitchers_Click(object sender, EventArgs e)
-        {
-            if (displayCurrentPitchers.SelectedIndices.Count <= 0)
-            {
-                MessageBox.Show("Please Select a Pitcher to Drop", "Transaction Error");
-                return;
-            }
-            if (displayAvailPitchers.SelectedIndices.Count <= 0)
-            {
-                MessageBox.Show("Please Select a Pitcher to Add", "Transaction Error");
-                return;
-            }
-            double availSal = getAvailSal(BaseballSimulation.userTeam);
-            double playerSal = (double)pitchersMasterAdapt.getPlayerSalary(displayAvailPitchers.FocusedItem.SubItems[2].Text);
-            double curPlayerSal = (double)pitchersMasterAdapt.getPlayerSalary(displayCurrentPitchers.FocusedItem.SubItems[2].Text);
-            if (playerSal > (availSal + curPlayerSal) && salaryCap != -1)
-            {
-                MessageBox.Show("Cannot Add Player, Would Cause a Salary Cap Violation", "Salary Cap Violation");
-            }
-            else
-            {
-                currPitchersAdapt.Delete(lgID, seasonID, teamID, displayCurrentPitchers.FocusedItem.SubItems[2].Text);
-                currPitchersAdapt.Insert(lgID, seasonID, BaseballSimulation.userTeam, displayAvailPitchers.FocusedItem.SubItems[2].Text);
-                BaseballDataFrame.AcceptChanges();
-                loadAvailSal(teamID);
-                loadPitcherListViews();
-            }
-        }
-
         //personal functions
         void lv_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
         {
             // Sorting is shared by all four lists through the base class handler.
             genericColumnSort_Click(sender, e);
-        }
-
-        private void saveExitButton_Click(object sender, EventArgs e)
-        {
-            this.Close();
         }
 
         /// <summary>
@@ -248,15 +122,6 @@ namespace EconBaseballSimulation
                 MessageBox.Show("Your League Has Not Finished Drafting, Please Draft League to Continue", "Please Complete Draft");
                 this.Close();
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         #region Windows Form Designer generated code
