@@ -15,6 +15,7 @@ mysql -u root -e "USE EconBaseball" 2>/dev/null || mysql -u root < 001_EconBaseb
 if [ -z "$DISPLAY" ]; then
   Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
   export DISPLAY=:99
+  sleep 1
 fi
 case "$1" in
   start)

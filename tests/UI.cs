@@ -99,6 +99,23 @@ namespace EconBaseballSimulation.Tests
             Field<Control>(form, box).Text = text;
         }
 
+        /// <summary>Drafts a whole league through draftLeagueForm, the user always taking the first player listed.</summary>
+        public static void DraftAll(int lgID)
+        {
+            draftLeagueForm form = Open(new draftLeagueForm(lgID));
+            while (Field<Button>(form, "addBatter").Enabled) Pick(form, "displayAvailBatters", 0, "addBatter");
+            while (Field<Button>(form, "addPitcher").Enabled) Pick(form, "displayAvailPitchers", 0, "addPitcher");
+            form.Close();
+        }
+
+        /// <summary>Selects row index of a list view, as a mouse click does, and clicks the button.</summary>
+        public static void Pick(Form form, string list, int index, string button)
+        {
+            ListViewItem item = Field<ListView>(form, list).Items[index];
+            item.Selected = item.Focused = true;
+            Click(form, button);
+        }
+
         /// <summary>The form, shown (its Load runs) as its caller shows it.</summary>
         public static T Open<T>(T form) where T : Form
         {
