@@ -53,6 +53,7 @@ namespace CrystalDecisions.Windows.Forms
                 else if (value != null) displayedText = "Report source: " + value.GetType().Name + NL;
                 else displayedText = "";
                 view.Text = displayedText;
+                view.Select(0, 0);
             }
         }
 
