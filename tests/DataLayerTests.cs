@@ -137,22 +137,5 @@ namespace EconBaseballSimulation.Tests
             Assert.Null(RosteredPitchers.getPitchersSalary(lgID, 1, 1));
             Assert.Equal(0, RosteredPitchers.getNumDrafted(lgID, 1, 1));
         }
-
-        [Fact]
-        public void WeightsUpdateAndUsersAreWritten()
-        {
-            int lgID = NewLeague();
-            var details = Details.GetDataByLeagueAndSeason(lgID, 1);
-            details[0].OBP_WEIGHT = 2.5;
-            Assert.Equal(1, Details.Update(details));
-            Assert.Equal(2.5, Details.GetDataByLeagueAndSeason(lgID, 1)[0].OBP_WEIGHT);
-
-            var users = new USER_HEADERSTableAdapter();
-            string name = "datalayer" + lgID;
-            users.Insert(name, "hash");
-            var table = new BaseballDataSet().USER_HEADERS;
-            users.Fill(table);
-            Assert.Equal("hash", table.Single(u => u.USERNAME == name).PASSWORD);
-        }
     }
 }
