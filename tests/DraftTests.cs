@@ -21,8 +21,13 @@ namespace EconBaseballSimulation.Tests
             using (var c = new MySqlConnection(BaseballTableAdapter.ConnectionString))
             {
                 c.Open();
-                new MySqlCommand("UPDATE TEAM_HEADERS SET BATTER_DRAFT_OPTION = " + batter + ", PITCHER_DRAFT_OPTION = " + pitcher +
-                    " WHERE LEAGUE_ID = " + lgID + " AND TEAM_ID = " + team, c).ExecuteNonQuery();
+                var command = new MySqlCommand("UPDATE TEAM_HEADERS SET BATTER_DRAFT_OPTION = @batter, PITCHER_DRAFT_OPTION = @pitcher" +
+                    " WHERE LEAGUE_ID = @lg AND TEAM_ID = @team", c);
+                command.Parameters.AddWithValue("@batter", batter);
+                command.Parameters.AddWithValue("@pitcher", pitcher);
+                command.Parameters.AddWithValue("@lg", lgID);
+                command.Parameters.AddWithValue("@team", team);
+                command.ExecuteNonQuery();
             }
         }
 
