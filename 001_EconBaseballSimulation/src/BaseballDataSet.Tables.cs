@@ -407,16 +407,6 @@ namespace EconBaseballSimulation {
                 this.tableBATTERS_MASTER = ((BATTERS_MASTERDataTable)(this.Table));
             }
 
-            public string FIRST_NAME {
-                get { return Field<string>(this, this.tableBATTERS_MASTER.FIRST_NAMEColumn); }
-                set { this[this.tableBATTERS_MASTER.FIRST_NAMEColumn] = value; }
-            }
-
-            public string LAST_NAME {
-                get { return Field<string>(this, this.tableBATTERS_MASTER.LAST_NAMEColumn); }
-                set { this[this.tableBATTERS_MASTER.LAST_NAMEColumn] = value; }
-            }
-
             public string PLAYER_ID {
                 get { return ((string)(this[this.tableBATTERS_MASTER.PLAYER_IDColumn])); }
                 set { this[this.tableBATTERS_MASTER.PLAYER_IDColumn] = value; }
@@ -432,16 +422,6 @@ namespace EconBaseballSimulation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PITCHERS_MASTERRow(global::System.Data.DataRowBuilder rb) : base(rb) {
                 this.tablePITCHERS_MASTER = ((PITCHERS_MASTERDataTable)(this.Table));
-            }
-
-            public string FIRST_NAME {
-                get { return Field<string>(this, this.tablePITCHERS_MASTER.FIRST_NAMEColumn); }
-                set { this[this.tablePITCHERS_MASTER.FIRST_NAMEColumn] = value; }
-            }
-
-            public string LAST_NAME {
-                get { return Field<string>(this, this.tablePITCHERS_MASTER.LAST_NAMEColumn); }
-                set { this[this.tablePITCHERS_MASTER.LAST_NAMEColumn] = value; }
             }
 
             public string PLAYER_ID {

@@ -380,22 +380,16 @@ namespace EconBaseballSimulation.BaseballDataSetTableAdapters
         }
 
         /// <summary>
-        /// Writes the table's changes back: modified rows update their 23 weights, found by their
-        /// original (LEAGUE_ID, SEASON_ID); added rows are inserted. Accepts the written rows' changes
-        /// and returns the number of rows affected.
+        /// Writes the modified rows' 23 weights back, each found by its original (LEAGUE_ID, SEASON_ID),
+        /// accepts their changes and returns the number of rows affected.
         /// </summary>
         public int Update(BaseballDataSet.LEAGUE_DETAILSDataTable dataTable)
         {
             int affected = 0;
-            foreach (BaseballDataSet.LEAGUE_DETAILSRow row in dataTable.ToList())
+            foreach (BaseballDataSet.LEAGUE_DETAILSRow row in dataTable.Where(r => r.RowState == DataRowState.Modified).ToList())
             {
-                if (row.RowState == DataRowState.Modified)
-                    affected += Execute(UpdateSql, Weights.Select(w => row[w]).Concat(new[] {
-                        row[dataTable.LEAGUE_IDColumn, DataRowVersion.Original], row[dataTable.SEASON_IDColumn, DataRowVersion.Original] }).ToArray());
-                else if (row.RowState == DataRowState.Added)
-                    affected += Execute(InsertSql, row.ItemArray);
-                else
-                    continue;
+                affected += Execute(UpdateSql, Weights.Select(w => row[w]).Concat(new[] {
+                    row[dataTable.LEAGUE_IDColumn, DataRowVersion.Original], row[dataTable.SEASON_IDColumn, DataRowVersion.Original] }).ToArray());
                 row.AcceptChanges();
             }
             return affected;
