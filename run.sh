@@ -7,6 +7,7 @@ need=""
 command -v mono >/dev/null || need="$need mono-complete"
 command -v Xvfb >/dev/null || need="$need xvfb"
 command -v mariadbd >/dev/null || [ -x /usr/sbin/mariadbd ] || need="$need mariadb-server"
+dpkg -s fonts-crosextra-carlito >/dev/null 2>&1 || need="$need fonts-crosextra-carlito"   # metric-compatible Calibri, the forms' font
 if [ -n "$need" ]; then
   apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y $need
 fi

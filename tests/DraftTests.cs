@@ -146,18 +146,27 @@ namespace EconBaseballSimulation.Tests
             {
                 draftLeagueForm form = UI.Open(new draftLeagueForm(WelcomeTests.CreateLeague(2, 1, 2, 2, "None")));
                 ListView list = UI.Field<ListView>(form, "displayAvailBatters");
-                int col = list.Columns.Cast<ColumnHeader>().First(c => c.Text == "SALARY").Index;
                 MethodInfo click = typeof(ListView).GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-                Func<double[]> salaries = () => list.Items.Cast<ListViewItem>().Select(Salary).ToArray();
+                Func<ListView, double[]> sortBySalary = l =>
+                {
+                    click.Invoke(l, new object[] { new ColumnClickEventArgs(l.Columns.Cast<ColumnHeader>().First(c => c.Text == "SALARY").Index) });
+                    return l.Items.Cast<ListViewItem>().Select(Salary).ToArray();
+                };
+                Action<double[]> assertSorted = s =>
+                {
+                    double[] ascending = s.OrderBy(x => x).ToArray();
+                    Assert.True(s.SequenceEqual(ascending) || s.SequenceEqual(ascending.Reverse()), "not in salary order");
+                    Assert.NotEqual(ascending[0], ascending.Last());
+                };
 
-                click.Invoke(list, new object[] { new ColumnClickEventArgs(col) });
-                double[] once = salaries();
-                double[] ascending = once.OrderBy(s => s).ToArray();
-                Assert.True(once.SequenceEqual(ascending) || once.SequenceEqual(ascending.Reverse()), "not in salary order");
-                Assert.NotEqual(ascending[0], ascending.Last());
+                double[] once = sortBySalary(list);
+                assertSorted(once);
+                Assert.Equal(once.Reverse(), sortBySalary(list));
 
-                click.Invoke(list, new object[] { new ColumnClickEventArgs(col) });
-                Assert.Equal(once.Reverse(), salaries());
+                // The pitchers' list lacks the column that the batters' list was sorted by (its last, SALARY).
+                ListView pitchers = UI.Field<ListView>(form, "displayAvailPitchers");
+                Assert.True(pitchers.Columns.Count < list.Columns.Count);
+                assertSorted(sortBySalary(pitchers));
             });
         }
     }

@@ -208,6 +208,7 @@ namespace EconBaseballSimulation
 		 simulateSeason temp_sim_seas = new simulateSeason(lgID);
 		 this.Hide();
 		 temp_sim_seas.ShowDialog();
+		 temp_sim_seas.Dispose();
 		 // ShowDialog blocks until the child form closes, so the menu is hidden exactly while the
 		 // child is open and reappears afterwards.
 		 Show();
@@ -225,6 +226,7 @@ namespace EconBaseballSimulation
 			setStatDetails temp = new setStatDetails(lgID, seasonID);
 	 		this.Hide();
 			temp.ShowDialog();
+			temp.Dispose();
 			Show();
  		}
 
@@ -235,6 +237,7 @@ namespace EconBaseballSimulation
 			editTeamForm tmp = new editTeamForm(lgID, 1);
 			this.Hide();
 			tmp.ShowDialog();
+			tmp.Dispose();
 			Show();
 		}
 
@@ -245,6 +248,7 @@ namespace EconBaseballSimulation
 			generateReports tmp = new generateReports(lgID);
 			this.Hide();
 			tmp.ShowDialog();
+			tmp.Dispose();
 			Show();
 		}
 
@@ -255,6 +259,7 @@ namespace EconBaseballSimulation
 			draftLeagueForm tmp = new draftLeagueForm(lgID);
 			this.Hide();
 			tmp.ShowDialog();
+			tmp.Dispose();
 			Show();
 		}
 

@@ -81,6 +81,7 @@ namespace EconBaseballSimulation
         protected void genericColumnSort_Click(object sender, ColumnClickEventArgs e)
         {
             ListView currList = (System.Windows.Forms.ListView)sender;
+            lvwColumnSorter.ColumnToSort = e.Column;
             currList.ListViewItemSorter = lvwColumnSorter;
             if (lvwColumnSorter.OrderOfSort == System.Windows.Forms.SortOrder.Ascending)
             {
@@ -94,7 +95,6 @@ namespace EconBaseballSimulation
             {
                 lvwColumnSorter.OrderOfSort = System.Windows.Forms.SortOrder.Descending;
             }
-            lvwColumnSorter.ColumnToSort = e.Column;
             currList.Sort();
             currList.ListViewItemSorter = null;
         }

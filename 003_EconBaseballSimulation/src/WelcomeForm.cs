@@ -118,6 +118,7 @@ namespace EconBaseballSimulation
             mainMenu menu = new mainMenu(leagueIDs[leagueList.SelectedIndex]);
             this.Hide();
             menu.ShowDialog();
+            menu.Dispose();
             Show();
         }
 
@@ -126,6 +127,7 @@ namespace EconBaseballSimulation
             createNewLeague tmp = new createNewLeague(username);
             this.Hide();
             tmp.ShowDialog();
+            tmp.Dispose();
             Show();
             loadLeagues();
         }

@@ -228,6 +228,7 @@ namespace EconBaseballSimulation
             generateReports s = new generateReports(lgID);
             this.Hide();
             s.ShowDialog();
+            s.Dispose();
             this.Close();
         }
     }
