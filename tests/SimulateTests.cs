@@ -30,6 +30,13 @@ namespace EconBaseballSimulation.Tests
             return string.Join(",", rows.Rows.Cast<System.Data.DataRow>().Select(r => r["TEAM_ID"] + ":" + r["PLAYER_ID"]));
         }
 
+        static System.Collections.Generic.List<BaseballDataSet.GAME_RESULTSRow> Played(int lgID, int season)
+        {
+            BaseballDataSet.GAME_RESULTSDataTable results = new BaseballDataSet.GAME_RESULTSDataTable();
+            new GAME_RESULTSTableAdapter().Fill(results);
+            return results.Where(r => r.LEAGUE_ID == lgID && r.SEASON_ID == season).ToList();
+        }
+
         [Fact]
         public void SimulateSeasonScoresEveryGameAndAdvances()
         {
@@ -54,9 +61,7 @@ namespace EconBaseballSimulation.Tests
                 Assert.Equal("Current Season: " + (season + 1), UI.Field<TextBox>(menu, "displayCurrentSeason").Text);
                 Assert.Equal(season + 1, Season(lgID));
 
-                BaseballDataSet.GAME_RESULTSDataTable results = new BaseballDataSet.GAME_RESULTSDataTable();
-                new GAME_RESULTSTableAdapter().Fill(results);
-                var played = results.Where(r => r.LEAGUE_ID == lgID && r.SEASON_ID == season).ToList();
+                var played = Played(lgID, season);
                 Assert.Equal(new LEAGUE_SCHEDULETableAdapter().GetScheduleByLeague(lgID).Select(g => g.ROUND + "/" + g.HOME_TEAM_ID + "/" + g.AWAY_TEAM_ID).OrderBy(g => g),
                     played.Select(g => g.ROUND + "/" + g.HOME_TEAM_ID + "/" + g.AWAY_TEAM_ID).OrderBy(g => g));
                 Assert.All(played, g => Assert.True(g.HOME_TEAM_SCORE >= 0 && g.AWAY_TEAM_SCORE >= 0));
@@ -94,6 +99,30 @@ namespace EconBaseballSimulation.Tests
                 Assert.Equal(0, results.getGamesSimmed(lgID, season));
                 Assert.True(sim.Visible);
                 Assert.Equal(season, Season(lgID));
+            });
+        }
+
+        [Fact]
+        public void GamesPlayedRbisAndStolenBasesScoreAndDrawsAreNormal()
+        {
+            UI.Run(() =>
+            {
+                int lgID = DraftedLeague(), season = Season(lgID);
+                LEAGUE_DETAILSTableAdapter details = new LEAGUE_DETAILSTableAdapter();
+                BaseballDataSet.LEAGUE_DETAILSDataTable set = details.GetDataByLeagueAndSeason(lgID, season);
+                foreach (string w in BaseballDataSet.LEAGUE_DETAILSDataTable.WeightColumnNames)
+                    set[0][w] = w == "H_GAMES_PLAYED_WEIGHT" || w == "RBI_WEIGHT" || w == "STOLEN_BASES_WEIGHT" ? 1.0 : 0.0;
+                details.Update(set);
+                simulateSeason sim = UI.Open(new simulateSeason(lgID));
+                UI.Click(sim, "runSimulation");
+                Assert.Equal(new[] { "Season Simulation Complete" }, UI.Messages);
+                Assert.Contains(Played(lgID, season), g => g.HOME_TEAM_SCORE + g.AWAY_TEAM_SCORE > 0);
+
+                // a draw around 100 with spread 10 takes many values and reaches below 85 (about 7% of normal draws)
+                System.Reflection.MethodInfo draw = typeof(simulateSeason).GetMethod("getNormalRandom", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                double[] draws = Enumerable.Range(0, 2000).Select(i => (double)draw.Invoke(sim, new object[] { 100.0, 10.0 })).ToArray();
+                Assert.True(draws.Distinct().Count() > 1000);
+                Assert.Contains(draws, d => d < 85);
             });
         }
     }

@@ -117,7 +117,7 @@ namespace EconBaseballSimulation
                 return;
             }
 
-            availSal = getAvailSal(1);
+            availSal = getAvailSal(teamID);
             availSalPitcher = (double)pitchersMasterAdapt.getPlayerSalary(displayAvailPitchers.FocusedItem.SubItems[2].Text);
             currSalPitcher = (double)pitchersMasterAdapt.getPlayerSalary(displayCurrentPitchers.FocusedItem.SubItems[2].Text);
 
@@ -130,7 +130,7 @@ namespace EconBaseballSimulation
             }
 
             currPitchersAdapt.Delete(lgID, seasonID, teamID, displayCurrentPitchers.FocusedItem.SubItems[2].Text);
-            currPitchersAdapt.Insert(lgID, seasonID, 1, displayAvailPitchers.FocusedItem.SubItems[2].Text);
+            currPitchersAdapt.Insert(lgID, seasonID, teamID, displayAvailPitchers.FocusedItem.SubItems[2].Text);
 
             BaseballDataFrame.AcceptChanges();
 

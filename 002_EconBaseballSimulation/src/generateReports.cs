@@ -356,7 +356,8 @@ namespace EconBaseballSimulation
 			//NOTE: Set the Report Parameters
 			setReportParams(ref rpt);
 
-			//NOTE: View Report
+			//NOTE: View Report, releasing the one it replaces
+			if (teamNameLabel.ReportSource != null) ((CrystalDecisions.CrystalReports.Engine.ReportClass)teamNameLabel.ReportSource).Dispose();
 			teamNameLabel.ReportSource = rpt;
 		}
 		

@@ -76,6 +76,7 @@ namespace EconBaseballSimulation
 
             double teamScore = singlesScore + doublesScore
                 + triplesScore + hrScore
+                + bgpScore + rbisScore + sbsScore
                 + hbpScore + sfScore + walksScore
                 + abScore + slugScore + obpScore + opsScore
                 + baScore + hSALScore + eraNScore
@@ -137,10 +138,10 @@ namespace EconBaseballSimulation
         private double getNormalRandom(double mean, double stdDev)
         {
             //Get Normally Distributed Random Numbers centered around a mean
-            double u = Convert.ToDouble(normalRandom.Next(1, 100))/100;
-            // The same u feeds both the radius and the angle terms. With u = 0.5, Math.Sqrt(-2 ln
-            // 0.5) ≈ 1.177 and Math.Cos(3.14) ≈ -1, so z ≈ mean - 1.177 * stdDev.
-            double z = mean + (stdDev * (Math.Sqrt(-2.0 * Math.Log(u)) * Math.Cos(6.28 * u)));
+            // Box-Muller: u (in (0, 1], so its log is finite) feeds the radius and v the angle.
+            double u = 1.0 - normalRandom.NextDouble();
+            double v = normalRandom.NextDouble();
+            double z = mean + (stdDev * (Math.Sqrt(-2.0 * Math.Log(u)) * Math.Cos(2.0 * Math.PI * v)));
             // Draws are clamped at zero, so no single statistic lowers a score unless its league
             // weight is negative.
             if (z <= 0)
