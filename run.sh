@@ -12,7 +12,7 @@ if [ -n "$need" ]; then
   apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y $need
 fi
 mysqladmin ping >/dev/null 2>&1 || service mariadb start
-mysql -u root -e "USE EconBaseball" 2>/dev/null || mysql -u root < 001_EconBaseballSimulation/sql/create_database.sql
+mysql -u root -e "USE EconBaseball" 2>/dev/null || mysql -u root < EconBaseballSimulation.Data/sql/create_database.sql
 if [ -z "$DISPLAY" ]; then
   Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
   export DISPLAY=:99
@@ -20,8 +20,8 @@ if [ -z "$DISPLAY" ]; then
 fi
 case "$1" in
   start)
-    dotnet build 003_EconBaseballSimulation/EconBaseballSimulation.csproj
-    exec mono 003_EconBaseballSimulation/bin/Debug/net48/EconBaseballSimulation.exe ;;
+    dotnet build EconBaseballSimulation/EconBaseballSimulation.csproj
+    exec mono EconBaseballSimulation/bin/Debug/net48/EconBaseballSimulation.exe ;;
   test)
     dotnet test tests/EconBaseballSimulation.Tests.csproj ;;
   *)
