@@ -14,7 +14,7 @@ namespace EconBaseballSimulation
 		/// <summary>
 		/// Viewer that shows whichever report runReport last assigned to ReportSource.
 		/// </summary>
-		private CrystalDecisions.Windows.Forms.CrystalReportViewer teamNameLabel;
+		private CrystalDecisions.Windows.Forms.CrystalReportViewer reportViewer;
 		private System.Windows.Forms.Button runReportButton;
 		private System.Windows.Forms.ComboBox reportOptions;
 		private System.Windows.Forms.Button saveAndExitButton;
@@ -52,7 +52,7 @@ namespace EconBaseballSimulation
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(generateReports));
-			this.teamNameLabel = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
+			this.reportViewer = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
 			this.runReportButton = new System.Windows.Forms.Button();
 			this.reportOptions = new System.Windows.Forms.ComboBox();
 			this.saveAndExitButton = new System.Windows.Forms.Button();
@@ -65,17 +65,17 @@ namespace EconBaseballSimulation
 			this.welcomPromptSubText = new System.Windows.Forms.TextBox();
 			this.SuspendLayout();
 			// 
-			// teamNameLabel
+			// reportViewer
 			// 
-			this.teamNameLabel.ActiveViewIndex = -1;
-			this.teamNameLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.teamNameLabel.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.teamNameLabel.Location = new System.Drawing.Point(0, 157);
-			this.teamNameLabel.Name = "teamNameLabel";
-			this.teamNameLabel.SelectionFormula = "";
-			this.teamNameLabel.Size = new System.Drawing.Size(1056, 498);
-			this.teamNameLabel.TabIndex = 0;
-			this.teamNameLabel.ViewTimeSelectionFormula = "";
+			this.reportViewer.ActiveViewIndex = -1;
+			this.reportViewer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.reportViewer.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.reportViewer.Location = new System.Drawing.Point(0, 157);
+			this.reportViewer.Name = "reportViewer";
+			this.reportViewer.SelectionFormula = "";
+			this.reportViewer.Size = new System.Drawing.Size(1056, 498);
+			this.reportViewer.TabIndex = 0;
+			this.reportViewer.ViewTimeSelectionFormula = "";
 			// 
 			// runReportButton
 			// 
@@ -213,7 +213,7 @@ namespace EconBaseballSimulation
 			this.Controls.Add(this.saveAndExitButton);
 			this.Controls.Add(this.reportOptions);
 			this.Controls.Add(this.runReportButton);
-			this.Controls.Add(this.teamNameLabel);
+			this.Controls.Add(this.reportViewer);
 			this.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
@@ -357,8 +357,8 @@ namespace EconBaseballSimulation
 			setReportParams(ref rpt);
 
 			//NOTE: View Report, releasing the one it replaces
-			if (teamNameLabel.ReportSource != null) ((CrystalDecisions.CrystalReports.Engine.ReportClass)teamNameLabel.ReportSource).Dispose();
-			teamNameLabel.ReportSource = rpt;
+			if (reportViewer.ReportSource != null) ((CrystalDecisions.CrystalReports.Engine.ReportClass)reportViewer.ReportSource).Dispose();
+			reportViewer.ReportSource = rpt;
 		}
 		
 		/// <summary>

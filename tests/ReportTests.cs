@@ -27,7 +27,7 @@ namespace EconBaseballSimulation.Tests
             UI.Field<ComboBox>(form, "seasonOptions").SelectedIndex = season;
             UI.Field<ComboBox>(form, "teamOptions").SelectedIndex = team;
             UI.Click(form, "runReportButton");
-            return UI.Field<CrystalReportViewer>(form, "teamNameLabel").DisplayedText;
+            return UI.Field<CrystalReportViewer>(form, "reportViewer").DisplayedText;
         }
 
         /// <summary>The viewer's tables: name to rows, each row a column-to-value map.</summary>
@@ -117,7 +117,7 @@ namespace EconBaseballSimulation.Tests
                 Run(form, 3, 1, -1);
                 Assert.Equal(new[] { "Please Select a Report to Run", "Please Select a Season(s) for this Report",
                     "Please Select a Team(s) for this Report" }, UI.Messages);
-                Assert.Equal("", UI.Field<CrystalReportViewer>(form, "teamNameLabel").DisplayedText);
+                Assert.Equal("", UI.Field<CrystalReportViewer>(form, "reportViewer").DisplayedText);
             });
         }
     }
