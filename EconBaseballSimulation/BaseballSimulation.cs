@@ -58,14 +58,14 @@ namespace EconBaseballSimulation
 
             /* If the draft spots are all filled in, then the league's draft is completed 
              */
-            int? argh = currBattersAdapt.getNumDrafted(lgID, seasonID, numTeams);
-            int? argh2 = currPitchersAdapt.getNumDrafted(lgID, seasonID, numTeams);
-            if (!argh.HasValue || !argh2.HasValue) return false;
+            int? numBattersDrafted = currBattersAdapt.getNumDrafted(lgID, seasonID, numTeams);
+            int? numPitchersDrafted = currPitchersAdapt.getNumDrafted(lgID, seasonID, numTeams);
+            if (!numBattersDrafted.HasValue || !numPitchersDrafted.HasValue) return false;
             else 
             {
                 int draftedBatterCt, draftedPitcherCt;
-                draftedBatterCt = argh.Value;
-                draftedPitcherCt = argh2.Value;
+                draftedBatterCt = numBattersDrafted.Value;
+                draftedPitcherCt = numPitchersDrafted.Value;
                 if (draftedBatterCt < numBatters || draftedPitcherCt < numPitchers)
                 {
                     return false;

@@ -28,18 +28,18 @@ namespace EconBaseballSimulation
         /// </summary>
         private void generateSchedule(int lgID)
         {
-            int toa = Convert.ToInt32(numTeams.Text);
-            int nr = Convert.ToInt32(numRounds.Text);
+            int teamCount = Convert.ToInt32(numTeams.Text);
+            int roundCount = Convert.ToInt32(numRounds.Text);
             int? team1 = null;
             int? team2 = null;
-            // Each pair (i, k) with i < k gets one row per round j, so every pair meets nr times.
+            // Each pair (i, k) with i < k gets one row per round j, so every pair meets roundCount times.
             // With 4 teams and 3 rounds that is 6 pairs × 3 = 18 rows.
-            for (int i = 1; i <= toa; i++)
+            for (int i = 1; i <= teamCount; i++)
             {
                 int? j = 1;
-                while (j <= nr)
+                while (j <= roundCount)
                 {
-                    for (int k = 1; k <= toa; k++)
+                    for (int k = 1; k <= teamCount; k++)
                     {
                         if (i < k)
                         {

@@ -65,20 +65,20 @@ namespace EconBaseballSimulation {
             ShowData(pitchersMasterAdapt.GetAvailPlayers(lgID, seasonID), displayAvailPitchers);
         }
 
-        private void ShowData(DataTable datatable, ListView lv1) {
+        private void ShowData(DataTable datatable, ListView listView) {
 
             // Figure out how many rows and columns we will have to create.
             int num_rows = datatable.Rows.Count;
             int num_cols = datatable.Columns.Count;
 
             // Clear the ListView.
-            lv1.Clear();
+            listView.Clear();
 
             //to display column name
             for (int col = 0; col < num_cols; col++) {
                 // Clear removed the columns as well as the items, so the headers are rebuilt from
                 // the table each call, each 150 wide.
-                lv1.Columns.Add(datatable.Columns[col].ColumnName, 150, HorizontalAlignment.Left);
+                listView.Columns.Add(datatable.Columns[col].ColumnName, 150, HorizontalAlignment.Left);
             }
 
             // Add the data.
@@ -96,7 +96,7 @@ namespace EconBaseballSimulation {
                     ListViewItem.ListViewSubItem new_sub_item = new ListViewItem.ListViewSubItem(new_item, cellString);
                     new_item.SubItems.Add(new_sub_item);
                 }
-                lv1.Items.Add(new_item);
+                listView.Items.Add(new_item);
             }
         }
 

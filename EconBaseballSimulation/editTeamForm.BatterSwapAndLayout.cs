@@ -20,36 +20,36 @@ namespace EconBaseballSimulation
         /// Displays the data table into the view selected.
         /// </summary>
         /// <param name="datatable">the table to be shown</param>
-        /// <param name="lv1">the list view showing the table</param>
-        void ShowData(DataTable datatable, ListView lv1)
+        /// <param name="listView">the list view showing the table</param>
+        void ShowData(DataTable datatable, ListView listView)
         {
             // Rebuilds the view from scratch. Clear drops old columns as well as items, so
             // repeated loads don't stack headers. An empty table leaves only the headers.
-            int row = datatable.Rows.Count;
-            int col = datatable.Columns.Count;
-            lv1.Clear();
+            int rowCount = datatable.Rows.Count;
+            int colCount = datatable.Columns.Count;
+            listView.Clear();
             int i = 0;
             //Setting the column header in list view
-            for (i = 0; i < col; i++)
+            for (i = 0; i < colCount; i++)
             {
                 // Every column gets a fixed width of 150 pixels.
-                lv1.Columns.Add(datatable.Columns[i].ColumnName, 150, HorizontalAlignment.Left);
+                listView.Columns.Add(datatable.Columns[i].ColumnName, 150, HorizontalAlignment.Left);
             }
             //Row Count
-            for (i = 0; i < row; i++)
+            for (i = 0; i < rowCount; i++)
             {
                 int j = 0;
                 //first subitem goes with ListViewItem
                 ListViewItem lvi = new ListViewItem(datatable.Rows[i][j].ToString());
                 //add more subitem.
-                for (j = 1; j < col; j++)
+                for (j = 1; j < colCount; j++)
                 {
                     string temp = datatable.Rows[i][j].ToString().Trim();
                     ListViewItem.ListViewSubItem lvs = new ListViewItem.ListViewSubItem(lvi, temp);
                     lvi.SubItems.Add(lvs);
                 }
                 // Add the item to the list view.
-                lv1.Items.Add(lvi);
+                listView.Items.Add(lvi);
             }
         }
 

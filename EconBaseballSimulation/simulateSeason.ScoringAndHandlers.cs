@@ -65,11 +65,11 @@ namespace EconBaseballSimulation
             double baScore = parms.BATTING_AVERAGE_WEIGHT * getNormalRandom(avgBATAVG, sdba);
             double hSALScore = parms.H_SALARY_WEIGHT * getNormalRandom(avgBSAL, sdh_salary);
 
-            double swalksAllowScore = parms.WALKS_ALLOWED_WEIGHT * getNormalRandom(avgWALKSALLOWED, sdwalksAllowed);
+            double walksAllowedScore = parms.WALKS_ALLOWED_WEIGHT * getNormalRandom(avgWALKSALLOWED, sdwalksAllowed);
             double hitsallowedScore = parms.HITS_ALLOWED_WEIGHT * getNormalRandom(avgHITSALLOWED, sdhitsAllowed);
             double whipScore = parms.WHIP_WEIGHT * getNormalRandom(avgWHIP, sdwhip);
-            double inningsPtichedScore = parms.INNINGS_PITCHED_WEIGHT * getNormalRandom(avgIPS, sdinningsPitched);
-            double eraNScore = parms.ERA_WEIGHT * getNormalRandom(avgERA, sdera);
+            double inningsPitchedScore = parms.INNINGS_PITCHED_WEIGHT * getNormalRandom(avgIPS, sdinningsPitched);
+            double eraScore = parms.ERA_WEIGHT * getNormalRandom(avgERA, sdera);
             double pSALScore = parms.P_SALARY_WEIGHT * getNormalRandom(avgPSAL, sdp_salary);
                      
             double pGPScore = parms.P_GAMES_PLAYED_WEIGHT * getNormalRandom(avgPGP, sdpgp);
@@ -79,9 +79,9 @@ namespace EconBaseballSimulation
                 + bgpScore + rbisScore + sbsScore
                 + hbpScore + sfScore + walksScore
                 + abScore + slugScore + obpScore + opsScore
-                + baScore + hSALScore + eraNScore
-                + inningsPtichedScore + pSALScore
-                + hitsallowedScore + swalksAllowScore
+                + baScore + hSALScore + eraScore
+                + inningsPitchedScore + pSALScore
+                + hitsallowedScore + walksAllowedScore
                 + whipScore + pGPScore;
 
             // The sum can only go below zero through negative weights. The score is floored at 0

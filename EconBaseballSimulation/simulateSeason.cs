@@ -182,7 +182,7 @@ namespace EconBaseballSimulation
     private void simSeason()
     {
       int gameNum = 0;
-      foreach (BaseballDataSet.LEAGUE_SCHEDULERow i in scheduleAdapt.GetScheduleByLeague(lgID))
+      foreach (BaseballDataSet.LEAGUE_SCHEDULERow game in scheduleAdapt.GetScheduleByLeague(lgID))
       {
         if ((gameNum % 2) == 0) // update only even games for performance
         {
@@ -192,10 +192,10 @@ namespace EconBaseballSimulation
         }
 
         // Team ids start at 1 and the rows of teamAvgs start at 0, so team 3 reads row 2.
-        double homeTeamScore = getTeamScore(i.HOME_TEAM_ID-1);
-        double awayTeamScore = getTeamScore(i.AWAY_TEAM_ID-1);
+        double homeTeamScore = getTeamScore(game.HOME_TEAM_ID-1);
+        double awayTeamScore = getTeamScore(game.AWAY_TEAM_ID-1);
 
-        gameResultsAdapt.Insert(lgID,seasonID,i.ROUND,i.HOME_TEAM_ID,i.AWAY_TEAM_ID,homeTeamScore,awayTeamScore);
+        gameResultsAdapt.Insert(lgID,seasonID,game.ROUND,game.HOME_TEAM_ID,game.AWAY_TEAM_ID,homeTeamScore,awayTeamScore);
         gameNum++;
       }
 
