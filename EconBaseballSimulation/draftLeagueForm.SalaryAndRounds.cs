@@ -52,14 +52,14 @@ namespace EconBaseballSimulation
         private void loadAvailSal()
         {
             // The salary on display is always the user's team, team 1.
-            Double AvailSal = getAvailSal(1);
+            Double AvailSal = getAvailSal(userTeam);
             if (AvailSal == -1)
             {
                 currentAvailSal.Text = "No Salary Cap";
             }
             else
             {
-                currentAvailSal.Text = getAvailSal(1).ToString();
+                currentAvailSal.Text = getAvailSal(userTeam).ToString();
             }
            
         }
@@ -75,7 +75,7 @@ namespace EconBaseballSimulation
                 return;
             }
 
-            currAvailSal = getAvailSal(1);
+            currAvailSal = getAvailSal(userTeam);
             pitchSal = (double)(pitchersMasterAdapt.getPlayerSalary(displayAvailPitchers.FocusedItem.SubItems[2].Text));
 
             if (pitchSal > currAvailSal && salaryCap != -1)
@@ -84,14 +84,14 @@ namespace EconBaseballSimulation
                 return;
             }
 
-            currPitchersAdapt.Insert(lgID, seasonID, 1, displayAvailPitchers.FocusedItem.SubItems[2].Text);
+            currPitchersAdapt.Insert(lgID, seasonID, userTeam, displayAvailPitchers.FocusedItem.SubItems[2].Text);
             BaseballDataFrame.AcceptChanges();
             loadAvailSal();
 
             // Each pass gives every computer team one pitcher, repeating until the last team's
             // count matches the user's (team 1). All rosters stay equal in size between user
             // picks.
-            while ((int)(currPitchersAdapt.getNumDrafted(lgID, seasonID, 1)) > (int)(currPitchersAdapt.getNumDrafted(lgID, seasonID, numTeams)))
+            while ((int)(currPitchersAdapt.getNumDrafted(lgID, seasonID, userTeam)) > (int)(currPitchersAdapt.getNumDrafted(lgID, seasonID, numTeams)))
             {
                 draftCompPitcherRound();
             }

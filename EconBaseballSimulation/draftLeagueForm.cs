@@ -108,7 +108,7 @@ namespace EconBaseballSimulation {
                 return;
             }
 
-            double availSal = getAvailSal(1);
+            double availSal = getAvailSal(userTeam);
             // Column index 2 of the available list holds the player ID passed to getPlayerSalary
             // and Insert, so the column order from GetAvailPlayers must keep it there.
             double potentialSal = (double)battersMasterAdapt.getPlayerSalary(displayAvailBatters.FocusedItem.SubItems[2].Text);
@@ -121,12 +121,12 @@ namespace EconBaseballSimulation {
             } else {
                 // Team 1 is the user's team; the computer rounds below fill the same round for the
                 // others.
-                currBattersAdapt.Insert(lgID, seasonID, 1, displayAvailBatters.FocusedItem.SubItems[2].Text);
+                currBattersAdapt.Insert(lgID, seasonID, userTeam, displayAvailBatters.FocusedItem.SubItems[2].Text);
                 BaseballDataFrame.AcceptChanges();
                 loadAvailSal();
 
                 //Let computer-controlled teams draft players for the same round
-                while (currBattersAdapt.getNumDrafted(lgID, seasonID, 1) > currBattersAdapt.getNumDrafted(lgID, seasonID, numTeams)) {
+                while (currBattersAdapt.getNumDrafted(lgID, seasonID, userTeam) > currBattersAdapt.getNumDrafted(lgID, seasonID, numTeams)) {
                     // Team numTeams picks last in every round, so its count equals the number of
                     // finished rounds. Rounds repeat until it catches up with the user's team 1.
                     // Example: user holds 3 batters and the last team 2, so one round runs.

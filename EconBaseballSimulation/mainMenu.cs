@@ -234,7 +234,7 @@ namespace EconBaseballSimulation
 		//go to the edit_team form
 		private void editTeamButton_Click(object sender, System.EventArgs e)
 		{
-			editTeamForm tmp = new editTeamForm(lgID, 1);
+			editTeamForm tmp = new editTeamForm(lgID, userTeam);
 			this.Hide();
 			tmp.ShowDialog();
 			tmp.Dispose();
