@@ -25,8 +25,7 @@ namespace EconBaseballSimulation
             // throws once a window exists.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // when app starts, get an instance of BaseballSimulation and create WelcomeForm
-            BaseballSimulation staticAdapter = new BaseballSimulation();
+            // when app starts, create WelcomeForm
             Application.Run(new WelcomeForm());
         }
     }

@@ -36,7 +36,7 @@ namespace EconBaseballSimulation
             // With 4 teams and 3 rounds that is 6 pairs × 3 = 18 rows.
             for (int i = 1; i <= teamCount; i++)
             {
-                int? j = 1;
+                int j = 1;
                 while (j <= roundCount)
                 {
                     for (int k = 1; k <= teamCount; k++)

@@ -166,7 +166,7 @@ namespace EconBaseballSimulation
                 case 11:
                     return battersMasterAdapt.getMaxGPs(lgID, availSal);
                 case 12:
-                    return (string)battersMasterAdapt.getMaxBA(lgID, availSal);
+                    return battersMasterAdapt.getMaxBA(lgID, availSal);
                 case 13:
                     return battersMasterAdapt.getMaxSlugging(lgID, availSal);
                 case 14:

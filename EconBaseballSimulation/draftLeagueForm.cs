@@ -27,11 +27,11 @@ namespace EconBaseballSimulation {
         private void InitializeFormVars() {
             // A cap of -1 stored here means no cap, which getAvailSal and the add handlers test
             // for.
-            salaryCap = (double)leagueHeadersAdapt.getSalaryCap(lgID).Value;
-            seasonID = (int)leagueHeadersAdapt.getCurrentSeason(lgID).Value;
-            numTeams = (int)leagueHeadersAdapt.getNumTeams(lgID).Value;
-            numBatters = (int)leagueHeadersAdapt.getNumBatters(lgID).Value;
-            numPitchers = (int)leagueHeadersAdapt.getNumPitchers(lgID).Value;  
+            salaryCap = leagueHeadersAdapt.getSalaryCap(lgID).Value;
+            seasonID = leagueHeadersAdapt.getCurrentSeason(lgID).Value;
+            numTeams = leagueHeadersAdapt.getNumTeams(lgID).Value;
+            numBatters = leagueHeadersAdapt.getNumBatters(lgID).Value;
+            numPitchers = leagueHeadersAdapt.getNumPitchers(lgID).Value;  
         }
 
         //Function to load all Batter list views (both current and available)
@@ -149,8 +149,7 @@ namespace EconBaseballSimulation {
                 }
 
                 //Get the draftOption from the teams table
-                int? draftOption_Nullable = teamHeadersAdapt.getPitcherDraftOption(lgID, teamID);
-                draftOption = (int)draftOption_Nullable.Value;
+                draftOption = teamHeadersAdapt.getPitcherDraftOption(lgID, teamID).Value;
 
                 drafteeID = draftPitcher(draftOption, (decimal)availSal);
                 currPitchersAdapt.Insert(lgID, seasonID, teamID, drafteeID);
@@ -189,7 +188,7 @@ namespace EconBaseballSimulation {
                 case 6:
                     return pitchersMasterAdapt.getMaxGP(lgID, availSal);
                 case 7:
-                    return (string)pitchersMasterAdapt.getMinSalary(lgID, availSal);
+                    return pitchersMasterAdapt.getMinSalary(lgID, availSal);
                 case 8:
                     return pitchersMasterAdapt.getMaxSalary(lgID, availSal);
                 default:

@@ -48,7 +48,7 @@ namespace EconBaseballSimulation
             // Totals are read before the cap test, so they are fetched even in leagues with no
             // cap.
             double? batterTotal = currBattersAdapt.getBattersSalary(lgID, seasonID, teamID);
-            double? pitcherTotal = (double?)currPitchersAdapt.getPitchersSalary(lgID, seasonID, teamID);
+            double? pitcherTotal = currPitchersAdapt.getPitchersSalary(lgID, seasonID, teamID);
 
             // there's no salary cap in this league... obviously... therefore
             // return that there's no salary cap
