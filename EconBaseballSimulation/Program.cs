@@ -6,8 +6,6 @@ namespace EconBaseballSimulation
     /// <summary>
     /// Entrance of application
     /// </summary>
-    /// 
-    /// <inheritdoc cref="EconBaseballSimulation.BaseballSimulation" ParameterName="BaseballSimulation"></inheritdoc> 
     static class Program
     {
         /// <summary>

@@ -8,7 +8,6 @@ namespace EconBaseballSimulation
     /// First screen of the application: the user logs in (or creates a new user), then opens one of
     /// their leagues in mainMenu or creates a new league.
     /// </summary>
-    /// <inheritdoc cref="EconBaseballSimulation.BaseballSimulation" ParameterName="BaseballSimulation"></inheritdoc>
     public class WelcomeForm : BaseballSimulation
     {
         /// <summary>

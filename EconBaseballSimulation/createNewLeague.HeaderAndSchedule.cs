@@ -6,7 +6,6 @@ namespace EconBaseballSimulation
     /// <summary>
     /// When the user selects new a new league, they are taken to this form to create that league
     /// </summary>
-    /// <inheritdoc cref="EconBaseballSimulation.BaseballSimulation" ParameterName="BaseballSimulation"></inheritdoc>
     public partial class createNewLeague : BaseballSimulation
     {
         /// <summary>
