@@ -8,7 +8,7 @@ using Xunit;
 namespace EconBaseballSimulation.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on, checked through the table adapters against the running MariaDB.
+    /// The rules the forms rest on, checked through the table adapters against the running MariaDB.
     /// Each test makes its own league(s), so tests don't see each other's rosters.
     /// </summary>
     public class DataLayerTests

@@ -1,6 +1,6 @@
 -- The EconBaseball database on MariaDB (the stand-in for the original SQL Server): database, user,
 -- tables, the trigger that sets up a new league, the draft options and a generated player pool.
--- Run as the server's administrator:  mysql -u root < 001_EconBaseballSimulation/sql/create_database.sql
+-- Run as the server's administrator:  mysql -u root < EconBaseballSimulation.Data/sql/create_database.sql
 -- It drops and recreates the database, so every run starts from the same data.
 
 DROP DATABASE IF EXISTS EconBaseball;
